@@ -1,5 +1,7 @@
 using System;
 using System.Threading;
+using BigGustave;
+using GaldaRa.UnityHelpers;
 using UnityEngine;
 
 /// <summary>
@@ -22,5 +24,9 @@ public static class Program {
 			if (part != null)
 				Console.WriteLine (part.name + " collider enabled 2 s after the crash: " + part.GetComponent<MeshCollider> ().enabled);
 		}
+
+		byte[] screenshot = ImageHelper.GetBytesScreenshotImage ();
+		Png png = Png.Open (screenshot);
+		Console.WriteLine ("Screenshot: " + screenshot.Length + " bytes of PNG, " + png.Width + " x " + png.Height);
 	}
 }

@@ -51,7 +51,6 @@ namespace UnityEngine {
 		public T AddComponent<T>() where T : Component, new() {
 			T component = new T();
 			component.gameObject = this;
-			component.name = name;
 			components.Add(component);
 			return component;
 		}

@@ -50,10 +50,9 @@ public class NetworkPlayer {
 
 	public bool isIgnored {
 		get {
-			string ignoredPlayers = SettingsManager.GetIgnorePlayers ();
-			// Substring match on the settings string, so a short name such as "a" matches any list
-			// containing that letter; an unset UPID reads as "none" and is matched too.
-			return ignoredPlayers.Contains (name) || ignoredPlayers.Contains (UPID);
+			string[] ignoredPlayers = SettingsManager.GetIgnorePlayers ().Split (new char[] { ',' }, System.StringSplitOptions.RemoveEmptyEntries);
+			// Whole entries of the comma-separated list are matched, never a part of one.
+			return System.Array.IndexOf (ignoredPlayers, name) >= 0 || System.Array.IndexOf (ignoredPlayers, UPID) >= 0;
 		}
 	}
 

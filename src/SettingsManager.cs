@@ -51,7 +51,7 @@ public static class SettingsManager {
 		PlayerPrefs.SetInt (PREF_IS_OBSOLETE, obsolete ? 1 : 0);
 	}
 
-	/// <summary>The ignored players' names and UPIDs; empty when unset.</summary>
+	/// <summary>The ignored players' names and UPIDs, separated by commas; empty when unset.</summary>
 	public static string GetIgnorePlayers() {
 		return PlayerPrefs.GetString (PREF_IGNORE_PLAYERS);
 	}

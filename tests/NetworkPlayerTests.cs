@@ -41,6 +41,8 @@ public class NetworkPlayerTests : SceneTest {
 		Assert.False (other.isIgnored);
 
 		other.UPID = "upid-2";
+		PlayerPrefs.SetString (SettingsManager.PREF_IGNORE_PLAYERS, "upid-9,upid-21");
+		Assert.False (other.isIgnored);
 		PlayerPrefs.SetString (SettingsManager.PREF_IGNORE_PLAYERS, "upid-9,upid-2");
 		Assert.True (other.isIgnored);
 	}

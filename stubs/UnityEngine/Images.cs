@@ -6,6 +6,7 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Net.Http;
+using System.Threading;
 using System.Threading.Tasks;
 using BigGustave;
 
@@ -81,14 +82,20 @@ namespace UnityEngine {
 		}
 	}
 
-	/// <summary>Fetches an http or file URL in the background.</summary>
-	public class WWW {
+	/// <summary>Fetches an http or file URL in the background; Dispose cancels the fetch.</summary>
+	public class WWW : IDisposable {
 		private static readonly HttpClient client = new HttpClient();
+		private readonly CancellationTokenSource cancel = new CancellationTokenSource();
 		private readonly Task<byte[]> download;
 
 		public WWW(string url) {
 			Uri uri = new Uri(url);
-			download = uri.IsFile ? File.ReadAllBytesAsync(uri.LocalPath) : client.GetByteArrayAsync(uri);
+			download = uri.IsFile ? File.ReadAllBytesAsync(uri.LocalPath, cancel.Token) : client.GetByteArrayAsync(uri, cancel.Token);
+		}
+
+		public void Dispose() {
+			cancel.Cancel();
+			cancel.Dispose();
 		}
 
 		public bool isDone {

@@ -15,7 +15,10 @@ namespace GaldaRa.UnityHelpers
 		
 		public static byte[] GetBytesScreenshotImage ()
 		{
-			return GetBytesTexture2DImage (GetScreenshotAsTexture ());
+			Texture2D screenshot = GetScreenshotAsTexture ();
+			byte[] bytes = GetBytesTexture2DImage (screenshot);
+			UnityEngine.Object.Destroy (screenshot);
+			return bytes;
 		}
 		
 		public static byte[] GetBytesBase64StringImage (string base64StringImage)
@@ -36,14 +39,15 @@ namespace GaldaRa.UnityHelpers
 			float startTime = Time.realtimeSinceStartup;
 			// The loop polls on the calling thread, so a zero or negative timeout waits with no
 			// limit; a positive timeout returns null once that many real seconds pass.
-			WWW www = new WWW(url);
-			while(!www.isDone){
-				if(secondsTimeout > 0 && Time.realtimeSinceStartup - startTime > secondsTimeout){
-					return null;
+			using(WWW www = new WWW(url)){
+				while(!www.isDone){
+					if(secondsTimeout > 0 && Time.realtimeSinceStartup - startTime > secondsTimeout){
+						return null;
+					}
 				}
+				
+				return GetBytesTexture2DImage(www.texture);
 			}
-			
-			return GetBytesTexture2DImage(www.texture);
 		}
 
 		public static byte[] GetBytesTexture2DImage(Texture2D texture)

@@ -46,11 +46,11 @@ namespace GaldaRa.Network {
 				return;
 			}
 
-			int newestVersion = int.Parse (datos [1]);
-			string newestDateVersion = datos [2];
+			int version = int.Parse (datos [1]);
+			string dateVersion = datos [2];
 
-			SettingsManager.SetMultiplayerVersion (newestVersion);
-			SettingsManager.SetMultiplayerDateVersion (newestDateVersion);
+			SettingsManager.SetMultiplayerVersion (version);
+			SettingsManager.SetMultiplayerDateVersion (dateVersion);
 		}
 
 		public static void CheckPlayerVersionOf(NetworkPlayer player) {
@@ -97,9 +97,9 @@ namespace GaldaRa.Network {
 				return DateTime.UtcNow;
 			}
 
-			DateTime newestDate = new DateTime(int.Parse(datos[0]),int.Parse(datos[1]),int.Parse(datos[2]),int.Parse(datos[3]),int.Parse(datos[4]),0);
-			newestDate = DateTime.SpecifyKind (newestDate, DateTimeKind.Utc);
-			return newestDate;
+			DateTime date = new DateTime(int.Parse(datos[0]),int.Parse(datos[1]),int.Parse(datos[2]),int.Parse(datos[3]),int.Parse(datos[4]),0);
+			date = DateTime.SpecifyKind (date, DateTimeKind.Utc);
+			return date;
 		}
 		#endregion
 	}
